@@ -37,7 +37,10 @@ public class successScript : MonoBehaviour {
         PlayerPrefs.SetInt (GameConstants.keyForLevel, level);
         PlayerPrefs.Save ();
 
-        // A wrap to 1 leaves LevelCount unchanged.
+        if(level == 1){
+            GameConstants.LevelCount = 1;
+        }
+
         if(level == 2){
             GameConstants.LevelCount = 2;
         }

@@ -1,0 +1,5 @@
+public static class GameConstants {
+
+	public static int LevelCount;
+	public static string keyForLevel = "Level";
+}

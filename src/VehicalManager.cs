@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class VehicalManager : MonoBehaviour {
+
+	public MonoBehaviour currentVehical;
+
+	public void PauseCurrentVehical () {
+		currentVehical.enabled = false;
+	}
+}
