@@ -3,18 +3,13 @@ using Xunit;
 
 public class JobTests {
 
-	static BusPosition LevelWithMarkerP3 () {
+	[Fact]
+	public void LevelStartPutsBusOnSelectedMarkerOnly () {
 		BusPosition busPosition = new BusPosition ();
 		busPosition.Bus = new GameObject ();
 		busPosition.P3 = new GameObject ();
 		busPosition.P3.transform.position = new Vector3 (3, 0, 3);
 		busPosition.P3.transform.rotation = new Quaternion (0, 3, 0, 1);
-		return busPosition;
-	}
-
-	[Fact]
-	public void LevelStartPutsBusOnSelectedMarkerOnly () {
-		BusPosition busPosition = LevelWithMarkerP3 ();
 		GameConstants.LevelCount = 11;
 		busPosition.SendMessage ("Start");
 		Assert.Equal (new Vector3 (), busPosition.Bus.transform.position);
