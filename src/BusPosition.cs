@@ -67,5 +67,4 @@ public class BusPosition : MonoBehaviour {
 				Bus.transform.rotation=P10.transform.rotation;
 			}
 	}
-	public BusPosition() {}
 }
